@@ -4,7 +4,6 @@ using GALREVAN.Musurana.Models.Statistics;
 using GALREVAN.Mussurana.Entities;
 using GALREVAN.Mussurana.Models;
 using Microsoft.AspNetCore.Builder;
-using Microsoft.AspNetCore.Hosting;
 using Microsoft.AspNetCore.Http;
 using Microsoft.AspNetCore.Mvc;
 using Microsoft.AspNetCore.TestHost;

@@ -1,4 +1,3 @@
-using GALREVAN.Mussurana.Entities;
 using System;
 using System.Collections.Generic;
 
